@@ -43,7 +43,7 @@ namespace Thrift.Protocol
 
     internal TProtocol(ApacheThrift::Thrift.Protocol.TProtocol inner) { Inner = inner; }
 
-    static void Wait(global::System.Threading.Tasks.Task task) { task.GetAwaiter().GetResult(); }
+    internal static void Wait(global::System.Threading.Tasks.Task task) { task.GetAwaiter().GetResult(); }
     static T Wait<T>(global::System.Threading.Tasks.ValueTask<T> task) { return task.GetAwaiter().GetResult(); }
 
     public void ReadStructBegin() { Wait(Inner.ReadStructBeginAsync(default)); }
@@ -96,7 +96,7 @@ namespace Thrift.Protocol
   {
     public static void Skip(TProtocol prot, TType type)
     {
-      ApacheThrift::Thrift.Protocol.Utilities.TProtocolUtil.SkipAsync(prot.Inner, (ApacheThrift::Thrift.Protocol.Entities.TType)type, default).GetAwaiter().GetResult();
+      TProtocol.Wait(ApacheThrift::Thrift.Protocol.Utilities.TProtocolUtil.SkipAsync(prot.Inner, (ApacheThrift::Thrift.Protocol.Entities.TType)type, default));
     }
   }
 }
